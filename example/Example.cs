@@ -1,0 +1,3 @@
+#:project ../src
+System.Console.WriteLine(typeof(UnityEngine.GUIText).Name);
+System.Console.WriteLine(new UnityEngine.VR.VRSettings().GetType().Name);
